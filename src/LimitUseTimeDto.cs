@@ -1,0 +1,10 @@
+namespace TORVEREL._SOLRENIA.Coupons.Grains.Contracts.Coupons.Dtos;
+
+/// <summary>
+/// One window in which a coupon may be used, from StartTime to EndTime.
+/// </summary>
+public class LimitUseTimeDto
+{
+    public DateTime StartTime { get; set; }
+    public DateTime EndTime { get; set; }
+}
