@@ -1,5 +1,3 @@
-using TORVEREL._SOLRENIA.Service.Domain.Shared.Pages;
-
 namespace TORVEREL._SOLRENIA.Coupons.Grains.Contracts.Coupons.Dtos;
 
 /// <summary>

@@ -5,6 +5,7 @@ namespace TORVEREL._SOLRENIA.Coupons.Grains.Contracts.Coupons.Dtos;
 /// Input for creating a coupon; scope, hotels, rooms and goods come as plain id lists instead of
 /// the nested lists CouponDto uses.
 /// </summary>
+[Serializable]
 public class CreateCouponDto
 {
     /// <summary>

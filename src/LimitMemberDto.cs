@@ -3,6 +3,7 @@ namespace TORVEREL._SOLRENIA.Coupons.Grains.Contracts.Coupons.Dtos;
 /// <summary>
 /// One member on a coupon's member limit list; every field may be null.
 /// </summary>
+[Serializable]
 public class LimitMemberDto
 {
     public string? MemberId { get; set; }

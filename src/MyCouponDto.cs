@@ -5,6 +5,7 @@ namespace TORVEREL._SOLRENIA.Coupons.Grains.Contracts.Coupons.Dtos;
 /// <summary>
 /// 会员优惠券
 /// </summary>
+[Serializable]
 public class MyCouponDto
 {
 

@@ -3,6 +3,7 @@ namespace TORVEREL._SOLRENIA.Coupons.Grains.Contracts.Coupons.Dtos;
 /// <summary>
 /// 领取优惠券结果
 /// </summary>
+[Serializable]
 public class RecevieCouponResult
 {
     /// <summary>

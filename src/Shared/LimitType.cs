@@ -1,0 +1,8 @@
+namespace TORVEREL._SOLRENIA.Service.Shared;
+
+/// <summary>
+/// 订单类型
+/// </summary>
+public enum LimitType
+{
+}
