@@ -1,0 +1,16 @@
+using Orleans.Metadata;
+
+[assembly: FeaturePopulator(typeof(TORVEREL._SOLRENIA.Coupons.Grains.OrleansCodeGenFeaturePopulator))]
+
+namespace TORVEREL._SOLRENIA.Coupons.Grains;
+
+/// <summary>
+/// Registers the program's grain classes with Orleans, as its code generator would.
+/// </summary>
+internal sealed class OrleansCodeGenFeaturePopulator : IFeaturePopulator<GrainClassFeature>
+{
+    public void Populate(GrainClassFeature feature)
+    {
+        feature.Classes.Add(new GrainClassMetadata(typeof(MemberCouponReceiveStatGrain)));
+    }
+}
