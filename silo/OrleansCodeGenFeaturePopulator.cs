@@ -12,5 +12,6 @@ internal sealed class OrleansCodeGenFeaturePopulator : IFeaturePopulator<GrainCl
     public void Populate(GrainClassFeature feature)
     {
         feature.Classes.Add(new GrainClassMetadata(typeof(MemberCouponReceiveStatGrain)));
+        feature.Classes.Add(new GrainClassMetadata(typeof(ReceiveCouponGrain)));
     }
 }

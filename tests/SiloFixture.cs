@@ -4,6 +4,8 @@ using Microsoft.Extensions.Hosting;
 using Orleans;
 using TORVEREL._SOLRENIA.Coupons.Grains;
 using TORVEREL._SOLRENIA.Coupons.Grains.Contracts.Coupons;
+using TORVEREL._SOLRENIA.Coupons.Grains.Contracts.Coupons.Dtos;
+using TORVEREL._SOLRENIA.Service.Shared;
 using Xunit;
 
 namespace Coupons.Tests;
@@ -20,6 +22,33 @@ public class SiloFixture : IAsyncLifetime
     public IClusterClient Client { get; private set; } = null!;
 
     public CouponDbContext CreateDbContext() => _host.Services.GetRequiredService<IDbContextFactory<CouponDbContext>>().CreateDbContext();
+
+    /// <summary>
+    /// Stores a coupon that any member may receive once, changed as the test needs, and returns it.
+    /// </summary>
+    public async Task<CouponDto> AddCouponAsync(Action<CouponDto>? change = null)
+    {
+        var coupon = new CouponDto
+        {
+            Id = Guid.NewGuid().ToString("N"),
+            Name = "coupon",
+            FunctionType = FunctionType.Cash,
+            DiscountMoney = 10,
+            LimitScope = LimitApplicableScope.General,
+            Validity = ValidityType.LongTerm,
+            GrantTime = DateTime.Now.AddDays(-1),
+            GrantCount = 10,
+            ReceiveCount = 1,
+            UseTimeType = LimitUseTimeType.AllDay,
+            Status = ConponStatus.Online,
+            CreationTime = DateTime.Now
+        };
+        change?.Invoke(coupon);
+        await using var db = CreateDbContext();
+        db.Coupons.Add(coupon);
+        await db.SaveChangesAsync();
+        return coupon;
+    }
 
     public async Task InitializeAsync()
     {

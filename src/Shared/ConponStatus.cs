@@ -5,4 +5,8 @@ namespace TORVEREL._SOLRENIA.Service.Shared;
 /// </summary>
 public enum ConponStatus
 {
+    /// <summary>
+    /// 投放中: on offer, so members may receive it
+    /// </summary>
+    Online = 1
 }
