@@ -12,6 +12,8 @@ internal sealed class OrleansCodeGenFeaturePopulator : IFeaturePopulator<GrainCl
     public void Populate(GrainClassFeature feature)
     {
         feature.Classes.Add(new GrainClassMetadata(typeof(MemberCouponReceiveStatGrain)));
+        feature.Classes.Add(new GrainClassMetadata(typeof(MemberCouponGrain)));
+        feature.Classes.Add(new GrainClassMetadata(typeof(MemberCouponStatelessWorkerGrain)));
         feature.Classes.Add(new GrainClassMetadata(typeof(ReceiveCouponGrain)));
     }
 }
