@@ -11,6 +11,7 @@ internal sealed class OrleansCodeGenFeaturePopulator : IFeaturePopulator<GrainCl
 {
     public void Populate(GrainClassFeature feature)
     {
+        feature.Classes.Add(new GrainClassMetadata(typeof(CouponUseGrain)));
         feature.Classes.Add(new GrainClassMetadata(typeof(MemberCouponReceiveStatGrain)));
         feature.Classes.Add(new GrainClassMetadata(typeof(MemberCouponGrain)));
         feature.Classes.Add(new GrainClassMetadata(typeof(MemberCouponStatelessWorkerGrain)));

@@ -23,7 +23,7 @@ public class MemberCouponGrainTests
         var ids = new List<Guid>();
         for (var i = 0; i < 3; i++)
         {
-            ids.Add(await ReceiveAsync(memberId, await _fixture.AddCouponAsync()));
+            ids.Add(await _fixture.ReceiveAsync(memberId, await _fixture.AddCouponAsync()));
         }
         await using (var db = _fixture.CreateDbContext())
         {
@@ -52,8 +52,8 @@ public class MemberCouponGrainTests
     public async Task A_members_coupons_split_into_usable_and_not_usable_for_an_order()
     {
         var memberId = Guid.NewGuid().ToString("N");
-        var general = await ReceiveAsync(memberId, await _fixture.AddCouponAsync());
-        var otherHotel = await ReceiveAsync(memberId, await _fixture.AddCouponAsync(x =>
+        var general = await _fixture.ReceiveAsync(memberId, await _fixture.AddCouponAsync());
+        var otherHotel = await _fixture.ReceiveAsync(memberId, await _fixture.AddCouponAsync(x =>
         {
             x.LimitScope = LimitApplicableScope.Hotel;
             x.LimitUseHotel = new List<LimitUseHotelDto> { new() { HotelId = 7 } };
@@ -84,8 +84,8 @@ public class MemberCouponGrainTests
         });
         await _fixture.AddCouponAsync(x => x.Name = $"{name} cash");
         await _fixture.AddCouponAsync(x => x.Name = "other");
-        await ReceiveAsync("searcher", general);
-        await ReceiveAsync("another member", general);
+        await _fixture.ReceiveAsync("searcher", general);
+        await _fixture.ReceiveAsync("another member", general);
         var grain = _fixture.Client.GetGrain<IMemberCouponGrain>("searcher");
 
         var byName = await grain.GetListPageAsync(new SearchCouponDto { Name = name, FunctionType = FunctionType.Cash, Status = ConponStatus.Online, SkipCount = 1, MaxResultCount = 2, IsLoadMaxLimit = true });
@@ -109,9 +109,9 @@ public class MemberCouponGrainTests
         var name = Guid.NewGuid().ToString("N");
         var first = await _fixture.AddCouponAsync(x => x.Name = $"{name} first");
         var second = await _fixture.AddCouponAsync(x => x.Name = $"{name} second");
-        var oldest = await ReceiveAsync("member a", first);
-        var latest = await ReceiveAsync("member b", first);
-        var expired = await ReceiveAsync("member a", second);
+        var oldest = await _fixture.ReceiveAsync("member a", first);
+        var latest = await _fixture.ReceiveAsync("member b", first);
+        var expired = await _fixture.ReceiveAsync("member a", second);
         await using (var db = _fixture.CreateDbContext())
         {
             (await db.MemberCoupons.SingleAsync(x => x.Id == expired)).ValidityEndTime = DateTime.Now.AddMinutes(-1);
@@ -152,7 +152,7 @@ public class MemberCouponGrainTests
     public async Task The_usable_rule(string rule, Action<CouponDto> change, UseCouponOrderInfo line, bool usable)
     {
         var memberId = $"{rule} {Guid.NewGuid():N}";
-        var id = await ReceiveAsync(memberId, await _fixture.AddCouponAsync(change));
+        var id = await _fixture.ReceiveAsync(memberId, await _fixture.AddCouponAsync(change));
         var grain = _fixture.Client.GetGrain<IMemberCouponGrain>(memberId);
         var orders = new List<UseCouponOrderInfo> { line };
 
@@ -171,12 +171,5 @@ public class MemberCouponGrainTests
     {
         coupon.UseTimeType = LimitUseTimeType.Periods;
         coupon.LimitUseTime = new List<LimitUseTimeDto> { new() { StartTime = DateTime.Now.AddHours(startHours), EndTime = DateTime.Now.AddHours(endHours) } };
-    }
-
-    private async Task<Guid> ReceiveAsync(string memberId, CouponDto coupon)
-    {
-        Assert.True((await _fixture.Client.GetGrain<IReceiveCouponGrain>(coupon.Id).ReceiveCoupon(memberId, "", "")).Result);
-        await using var db = _fixture.CreateDbContext();
-        return (await db.MemberCoupons.SingleAsync(x => x.MemberId == memberId && x.CouponId == coupon.Id)).Id;
     }
 }

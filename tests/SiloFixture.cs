@@ -50,6 +50,16 @@ public class SiloFixture : IAsyncLifetime
         return coupon;
     }
 
+    /// <summary>
+    /// The member receives the coupon through its grain; returns the member coupon's id.
+    /// </summary>
+    public async Task<Guid> ReceiveAsync(string memberId, CouponDto coupon)
+    {
+        Assert.True((await Client.GetGrain<IReceiveCouponGrain>(coupon.Id).ReceiveCoupon(memberId, "", "")).Result);
+        await using var db = CreateDbContext();
+        return (await db.MemberCoupons.SingleAsync(x => x.MemberId == memberId && x.CouponId == coupon.Id)).Id;
+    }
+
     public async Task InitializeAsync()
     {
         _host = Program.CreateHostBuilder(new[] { $"--ConnectionStrings:Coupons=Data Source={_file}" }).Build();
