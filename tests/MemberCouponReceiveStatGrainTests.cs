@@ -1,5 +1,7 @@
+using Microsoft.EntityFrameworkCore;
 using TORVEREL._SOLRENIA.Coupons.Grains.Contracts.Coupons;
 using TORVEREL._SOLRENIA.Coupons.Grains.Contracts.Coupons.Dtos;
+using TORVEREL._SOLRENIA.Service.Shared;
 using Xunit;
 
 namespace Coupons.Tests;
@@ -34,5 +36,22 @@ public class MemberCouponReceiveStatGrainTests
             await db.SaveChangesAsync();
         }
         Assert.False((await grain.GetCouponStatAsync()).IsDelete);
+    }
+
+    [Fact]
+    public async Task A_new_activation_reads_its_counts_from_the_member_coupons()
+    {
+        var coupon = await _fixture.AddCouponAsync(x => x.ReceiveCount = 2);
+        var received = await _fixture.ReceiveAsync("first holder", coupon);
+        Assert.True((await _fixture.Client.GetGrain<IReceiveCouponGrain>(coupon.Id).ReceiveCoupon("first holder", "", "")).Result);
+        await using (var db = _fixture.CreateDbContext())
+        {
+            await db.Database.ExecuteSqlAsync($"UPDATE MemberCoupons SET MemberId = {"restarted"} WHERE CouponId = {coupon.Id}");
+            await db.Database.ExecuteSqlAsync($"UPDATE MemberCoupons SET Status = {(int)ConponUseStatus.Used} WHERE Id = {received}");
+        }
+
+        var stat = await _fixture.Client.GetGrain<IMemberCouponReceiveStatGrain>($"restarted:{coupon.Id}").GetCouponStatAsync();
+
+        Assert.Equal((coupon.Id, 2, 1, false), (stat.CouponId, stat.ReceiveCount, stat.UseCount, stat.IsDelete));
     }
 }
