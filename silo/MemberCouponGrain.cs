@@ -31,6 +31,7 @@ public class MemberCouponGrain : Grain, IMemberCouponGrain
 
     public async Task<MyCouponDto> GetMyCouponAsync(Guid memberCouponId)
     {
+        // Null where the member has no coupon with that id.
         return (await GetMyCouponsAsync(0)).SingleOrDefault(x => x.Id == memberCouponId)!;
     }
 
