@@ -4,7 +4,6 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using TORVEREL._SOLRENIA.Coupons.Grains.Contracts.Coupons.Dtos;
-using TORVEREL._SOLRENIA.Service.Shared;
 
 namespace TORVEREL._SOLRENIA.Coupons.Grains;
 
@@ -29,7 +28,7 @@ public class CouponDbContext : DbContext
     {
         var now = DateTime.Now;
         var memberCoupons = await MemberCoupons.Where(predicate).OrderByDescending(x => x.CreationTime).ToListAsync();
-        foreach (var memberCoupon in memberCoupons.Where(x => x.Status == ConponUseStatus.Unused && x.ValidityEndTime < now))
+        foreach (var memberCoupon in memberCoupons.Where(x => CouponRule.HasRunOut(x, now)))
         {
             memberCoupon.SetExpired();
         }

@@ -30,6 +30,18 @@ public static class CouponRule
     }
 
     /// <summary>
+    /// A coupon with fixed dates whose end has passed.
+    /// </summary>
+    public static bool IsExpired(CouponDto coupon, DateTime now) =>
+        coupon.Validity == ValidityType.FixedDates && coupon.ValidityEndTime < now;
+
+    /// <summary>
+    /// A member's coupon still unused whose validity has ended, so it is to be marked expired.
+    /// </summary>
+    public static bool HasRunOut(MyCouponDto myCoupon, DateTime now) =>
+        myCoupon.Status == ConponUseStatus.Unused && myCoupon.ValidityEndTime < now;
+
+    /// <summary>
     /// The first order line that the member's coupon can be used on: the coupon is unused, within
     /// its validity (a missing start or end is open) and applies to the line. Null where none.
     /// </summary>

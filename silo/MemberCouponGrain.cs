@@ -91,9 +91,9 @@ public class MemberCouponGrain : Grain, IMemberCouponGrain
             var receivedOfCoupon = received.Where(x => x.CouponId == coupon.Id).ToList();
             coupon.ReceivedTotalCount = receivedOfCoupon.Count;
             coupon.ActualUseTotalCount = receivedOfCoupon.Count(x => x.Status == ConponUseStatus.Used);
-            coupon.ExpirationCount = receivedOfCoupon.Count(x => x.Status == ConponUseStatus.Expired || x.Status == ConponUseStatus.Unused && x.ValidityEndTime < now);
+            coupon.ExpirationCount = receivedOfCoupon.Count(x => x.Status == ConponUseStatus.Expired || CouponRule.HasRunOut(x, now));
             coupon.SurplusCount = coupon.GrantCount - coupon.ReceivedTotalCount;
-            coupon.IsCouponExpired = coupon.Validity == ValidityType.FixedDates && coupon.ValidityEndTime < now;
+            coupon.IsCouponExpired = CouponRule.IsExpired(coupon, now);
             coupon.IsMaxReceiveCount = input.IsLoadMaxLimit && receivedOfCoupon.Count(x => x.MemberId == memberId) >= coupon.ReceiveCount;
         }
         return page;

@@ -96,7 +96,7 @@ public class ReceiveCouponGrain : Grain, IReceiveCouponGrain
         {
             return "优惠券未到发放时间";
         }
-        if (coupon.Validity == ValidityType.FixedDates && coupon.ValidityEndTime < now)
+        if (CouponRule.IsExpired(coupon, now))
         {
             return "优惠券已过期";
         }
