@@ -21,11 +21,10 @@ public class MemberCouponStatelessWorkerGrain : Grain, IMemberCouponStatelessWor
 
     public async Task<PageList<MyCouponDto>> GetListAsync(SearchMyCouponListDto searchMyCouponListDto)
     {
-        var input = searchMyCouponListDto;
         await using var db = await _dbContextFactory.CreateDbContextAsync();
         var myCoupons = await db.GetMemberCouponsAsync(x =>
-            (string.IsNullOrEmpty(input.CouponId) || x.CouponId == input.CouponId)
-            && (string.IsNullOrEmpty(input.CouponName) || x.Name.Contains(input.CouponName)));
-        return myCoupons.Where(x => input.Status == 0 || x.Status == input.Status).ToPageList(input.SkipCount, input.MaxResultCount);
+            (string.IsNullOrEmpty(searchMyCouponListDto.CouponId) || x.CouponId == searchMyCouponListDto.CouponId)
+            && (string.IsNullOrEmpty(searchMyCouponListDto.CouponName) || x.Name.Contains(searchMyCouponListDto.CouponName)));
+        return myCoupons.Where(x => searchMyCouponListDto.Status == 0 || x.Status == searchMyCouponListDto.Status).ToPageList(searchMyCouponListDto.SkipCount, searchMyCouponListDto.MaxResultCount);
     }
 }
