@@ -23,7 +23,7 @@ public class UseCouponOrderInfo
     public string GoodsId { get; set; }
 
     /// <summary>
-    /// RoomNumber has no summary, unlike the other fields, and no initializer, so it may be null.
+    /// 房间号; no initializer, so it may be null.
     /// </summary>
     public string RoomNumber { get; set; }
 
