@@ -83,7 +83,7 @@ public class ReceiveCouponGrainTests
         });
         if (refusal == "all received")
         {
-            Assert.True((await _fixture.Client.GetGrain<IReceiveCouponGrain>(coupon.Id).ReceiveCoupon("listed", "", "")).Result);
+            await _fixture.ReceiveAsync("listed", coupon);
         }
         var grain = _fixture.Client.GetGrain<IReceiveCouponGrain>(refusal == "missing" ? "no such coupon" : coupon.Id);
 
@@ -113,7 +113,7 @@ public class ReceiveCouponGrainTests
         });
 
         var before = DateTime.Now;
-        Assert.True((await _fixture.Client.GetGrain<IReceiveCouponGrain>(coupon.Id).ReceiveCoupon("validity", "", "")).Result);
+        await _fixture.ReceiveAsync("validity", coupon);
 
         await using var db = _fixture.CreateDbContext();
         var stored = await db.MemberCoupons.SingleAsync(x => x.CouponId == coupon.Id);
